@@ -37,7 +37,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         public AspNetRole Find(Guid id)
         {
             // Looks in tracked entities first, then queries; null when no row matches.
-            return _db.AspNetRoles.Find(id);
+            return _db.AspNetRoles.Find(id.ToString());
         }
 
         public IQueryable<AspNetRole> GetAll()

@@ -37,7 +37,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         public AspNetUser Find(Guid id)
         {
             // Returns null for an unknown key; a user already tracked is returned without a query.
-            return _db.AspNetUsers.Find(id);
+            return _db.AspNetUsers.Find(id.ToString());
         }
 
         public IQueryable<AspNetUser> GetAll()

@@ -38,7 +38,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public OCHPOperator Find(Guid guid)
         {
-            var ochpOperator = _db.OCHPOperators.Find(guid);
+            var ochpOperator = _db.OCHPOperators.Find(guid.ToString());
             return ochpOperator;
         }
 

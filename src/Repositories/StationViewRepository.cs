@@ -36,9 +36,9 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public StationView Find(Guid guid)
         {
-            // Find checks tracked entities first, then the database; returns null if no station
-            // view has this key.
-            StationView r = _db.StationViews.Find(guid);
+            // The key is the int Id, so this queries for the row of the station with this Guid;
+            // returns null if none matches.
+            StationView r = _db.StationViews.Where(x => x.StationGuid == guid).FirstOrDefault();
             return r;
         }
 

@@ -19,12 +19,12 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public TransactionActiveStatu Add(TransactionActiveStatu entity)
         {
-            throw new NotImplementedException();
+            return _db.TransactionActiveStatus.Add(entity);
         }
 
         public TransactionActiveStatu Delete(TransactionActiveStatu entity)
         {
-            throw new NotImplementedException();
+            return _db.TransactionActiveStatus.Remove(entity);
         }
 
         public void DeleteAll(Guid id)
@@ -34,7 +34,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public TransactionActiveStatu Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.TransactionActiveStatus.Find(id);
         }
 
         /// <summary>

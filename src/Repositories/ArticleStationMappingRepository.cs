@@ -36,7 +36,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public ArticleStationMapping Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.ArticleStationMappings.Find(id);
         }
 
         public IQueryable<ArticleStationMapping> GetAll()

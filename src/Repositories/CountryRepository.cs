@@ -18,12 +18,12 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public Country Add(Country entity)
         {
-            throw new NotImplementedException();
+            return _db.Countries.Add(entity);
         }
 
         public Country Delete(Country entity)
         {
-            throw new NotImplementedException();
+            return _db.Countries.Remove(entity);
         }
 
         public void DeleteAll(Guid id)
@@ -33,7 +33,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public Country Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.Countries.Find(id);
         }
 
         public IQueryable<Country> GetAll()

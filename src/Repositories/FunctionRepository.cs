@@ -38,7 +38,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public Function Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.Functions.Find(id);
         }
 
         public IQueryable<Function> Get()

@@ -38,7 +38,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public MandatorFunction Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.MandatorFunctions.Find(id);
         }
 
         public IQueryable<MandatorFunction> Get()

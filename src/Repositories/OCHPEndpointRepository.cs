@@ -52,7 +52,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public OCHPEndpoint Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.OCHPEndpoints.Find(id);
         }
 
         public IQueryable<OCHPEndpoint> GetAll()

@@ -38,7 +38,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public ServiceStationMapping Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.ServiceStationMappings.Find(id);
         }
 
         public IQueryable<ServiceStationMapping> GetAll()

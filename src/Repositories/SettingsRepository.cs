@@ -18,12 +18,12 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public SettingsForAdmin Add(SettingsForAdmin entity)
         {
-            throw new NotImplementedException();
+            return _db.SettingsForAdmins.Add(entity);
         }
 
         public SettingsForAdmin Delete(SettingsForAdmin entity)
         {
-            throw new NotImplementedException();
+            return _db.SettingsForAdmins.Remove(entity);
         }
 
         public void DeleteAll(Guid id)
@@ -33,7 +33,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public SettingsForAdmin Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.SettingsForAdmins.Find(id);
         }
 
         public IQueryable<SettingsForAdmin> GetAll()

@@ -18,12 +18,12 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public UniquePrice Add(UniquePrice entity)
         {
-            throw new NotImplementedException();
+            return _db.UniquePrices.Add(entity);
         }
 
         public UniquePrice Delete(UniquePrice entity)
         {
-            throw new NotImplementedException();
+            return _db.UniquePrices.Remove(entity);
         }
 
         public void DeleteAll(Guid id)
@@ -33,7 +33,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public UniquePrice Find(Guid id)
         {
-            throw new NotImplementedException();
+            return _db.UniquePrices.Find(id);
         }
 
         public IQueryable<UniquePrice> GetAll()

@@ -14,7 +14,7 @@ namespace com.selvenex.services.mppa.datamodel.Tests
     {
         private readonly Guid _id = Guid.NewGuid();
 
-        private static void AddFindDelete<T>(Func<MPPAEntities, IRepository<T>> repository, T entity, Guid id)
+        private static void AddFindDelete<T>(Func<MPPAEntities, IRepository<T>> repository, T entity, Guid id) where T : class
         {
             using (var db = TestDatabase.Open())
             {

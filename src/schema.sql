@@ -216,6 +216,7 @@ CREATE TABLE SettingsForAdmins (
     CdrApiToken nvarchar
 );
 
+-- StationView's Id is generated: as integer it is SQLite's rowid, which EF reads back after an insert.
 CREATE TABLE StationViews (
     Id integer NOT NULL PRIMARY KEY,
     StationGuid uniqueidentifier,

@@ -26,8 +26,8 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         {
             // Remove marks the entity Deleted. It must be tracked by this same context, and the
             // row goes only on SaveChanges.
-            var eClosing = _db.ExceptionalOpenings.Remove(entity);
-            return eClosing;
+            var eOpening = _db.ExceptionalOpenings.Remove(entity);
+            return eOpening;
         }
 
         public void DeleteAll(Guid id)
@@ -38,14 +38,14 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         public ExceptionalOpening Find(Guid id)
         {
             // Null when no row has this key.
-            var eClosing = _db.ExceptionalOpenings.Find(id);
-            return eClosing;
+            var eOpening = _db.ExceptionalOpenings.Find(id);
+            return eOpening;
         }
 
         public IQueryable<ExceptionalOpening> GetAll()
         {
-            var eClosings = _db.ExceptionalOpenings;
-            return eClosings;
+            var eOpenings = _db.ExceptionalOpenings;
+            return eOpenings;
         }
     }
 }

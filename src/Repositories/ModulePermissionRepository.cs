@@ -19,14 +19,14 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public ModulePermission Add(ModulePermission entity)
         {
-            var ec = _db.ModulePermissions.Add(entity);
-            return ec;
+            var modulePermission = _db.ModulePermissions.Add(entity);
+            return modulePermission;
         }
 
         public ModulePermission Delete(ModulePermission entity)
         {
-            var ec = _db.ModulePermissions.Remove(entity);
-            return ec;
+            var modulePermission = _db.ModulePermissions.Remove(entity);
+            return modulePermission;
         }
 
         public void DeleteAll(Guid id)
@@ -38,14 +38,14 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         {
             // Returns a tracked entity from memory when present, otherwise queries by key. Returns
             // null if absent.
-            var ec = _db.ModulePermissions.Find(guid);
-            return ec;
+            var modulePermission = _db.ModulePermissions.Find(guid);
+            return modulePermission;
         }
 
         public IQueryable<ModulePermission> GetAll()
         {
-            var ec = _db.ModulePermissions;
-            return ec;
+            var modulePermissions = _db.ModulePermissions;
+            return modulePermissions;
         }
     }
 }

@@ -32,8 +32,8 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
 
         public void DeleteAll(Guid operatorGuid)
         {
-            var entities = _db.OCHPOperators.Find(operatorGuid.ToString());
-            _db.OCHPOperators.Remove(entities);
+            var ochpOperator = _db.OCHPOperators.Find(operatorGuid.ToString());
+            _db.OCHPOperators.Remove(ochpOperator);
         }
 
         public OCHPOperator Find(Guid guid)

@@ -32,7 +32,7 @@ namespace com.selvenex.services.mppa.datamodel.Repositories
         /// </summary>
         public void DeleteAll(IQueryable<OCHPEndpoint> entities)
         {
-            var Endpoints = _db.OCHPEndpoints.RemoveRange(entities);
+            _db.OCHPEndpoints.RemoveRange(entities);
         }
 
         public void DeleteAll(Guid id)

@@ -7,10 +7,10 @@ using Xunit;
 namespace com.selvenex.services.mppa.datamodel.Tests
 {
     /// <summary>
-    /// One test a public repository: Add then SaveChanges writes the row, Find and GetAll see it,
+    /// One test per public repository: Add then SaveChanges writes the row, Find and GetAll see it,
     /// Delete then SaveChanges removes it, and Find then gives null.
     /// </summary>
-    public class RepositoryJobTests
+    public class PublicRepositoryTests
     {
         private readonly Guid _id = Guid.NewGuid();
 
